@@ -38,7 +38,7 @@ public class Timer : MonoBehaviour {
             timer1.text = LeftTime.ToString();
             timer2.text = LeftTime2.ToString();
             yield return new WaitForSeconds(1f);
-            if(LeftTime == 1)
+            if(LeftTime == 0)
             {
                 LeftTime = 60;
                 LeftTime2--;
