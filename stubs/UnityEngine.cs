@@ -1,4 +1,4 @@
-// Stand-in for Unity: what Timer.cs uses, and a player that plays Unity's part.
+// Stand-in for Unity: the parts Timer.cs uses, and a player.
 using System;
 using System.Collections;
 using System.Reflection;
@@ -21,7 +21,7 @@ namespace UnityEngine
             while (timer.routine.MoveNext())
             {
                 Console.WriteLine(timer.timer2.text + ":" + timer.timer1.text);
-                System.Threading.Thread.Sleep(TimeSpan.FromSeconds(((WaitForSeconds)timer.routine.Current).seconds));
+                System.Threading.Thread.Sleep((int)(((WaitForSeconds)timer.routine.Current).seconds * 1000));
             }
             Console.WriteLine($"level failed: {timer.levelfail.activeSelf}, time scale: {Time.timeScale}, volume: {AudioListener.volume}");
         }

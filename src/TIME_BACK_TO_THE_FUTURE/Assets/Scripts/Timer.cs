@@ -31,6 +31,7 @@ public class Timer : MonoBehaviour {
     {
         LeftTime = TotalTime;
         LeftTime2 = TotalTime2;
+        if (LeftTime == 0 && LeftTime2 > 0) { LeftTime = 60; LeftTime2--; }
 
         while (LeftTime2 != -1 && LeftTime != 0)
         {
