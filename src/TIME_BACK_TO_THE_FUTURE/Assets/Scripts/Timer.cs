@@ -6,8 +6,8 @@ using UnityEngine.UI;
 public class Timer : MonoBehaviour {
     public float TotalTime;
     public float TotalTime2;
-    private float LeftTime;
-    private float LeftTime2;
+    private float LeftSeconds;
+    private float LeftMinutes;
    
 
     public GameObject levelfail;
@@ -29,25 +29,25 @@ public class Timer : MonoBehaviour {
 
     IEnumerator countdown()
     {
-        LeftTime = TotalTime;
-        LeftTime2 = TotalTime2;
-        if (LeftTime == 0 && LeftTime2 > 0) { LeftTime = 60; LeftTime2--; }
+        LeftSeconds = TotalTime;
+        LeftMinutes = TotalTime2;
+        if (LeftSeconds == 0 && LeftMinutes > 0) { LeftSeconds = 60; LeftMinutes--; }
 
-        while (LeftTime2 != -1 && LeftTime != 0)
+        while (LeftMinutes != -1 && LeftSeconds != 0)
         {
-            LeftTime--;
-            timer1.text = LeftTime.ToString();
-            timer2.text = LeftTime2.ToString();
+            LeftSeconds--;
+            timer1.text = LeftSeconds.ToString();
+            timer2.text = LeftMinutes.ToString();
             yield return new WaitForSeconds(1f);
-            if(LeftTime == 0)
+            if(LeftSeconds == 0)
             {
-                LeftTime = 60;
-                LeftTime2--;
+                LeftSeconds = 60;
+                LeftMinutes--;
             }
         }
         
 
-        if (LeftTime2 == -1)
+        if (LeftMinutes == -1)
         {
             Time.timeScale = 0;
             levelfail.SetActive(true);
